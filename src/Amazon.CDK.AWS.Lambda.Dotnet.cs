@@ -629,4 +629,78 @@ namespace Amazon.CDK.AWS.Lambda.Dotnet
             }
         }
     }
+
+    /// <summary>
+    /// Commands to run before and after the .NET project is published.
+    /// </summary>
+    [JsiiInterface(nativeType: typeof(ICommandHooks), fullyQualifiedName: "@aws-cdk/aws-lambda-dotnet.ICommandHooks")]
+    public interface ICommandHooks
+    {
+        [JsiiMethod(name: "afterBundling", returnsJson: "{\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}}", parametersJson: "[{\"name\":\"inputDir\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"outputDir\",\"type\":{\"primitive\":\"string\"}}]")]
+        string[] AfterBundling(string inputDir, string outputDir);
+
+        [JsiiMethod(name: "beforeBundling", returnsJson: "{\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}}", parametersJson: "[{\"name\":\"inputDir\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"outputDir\",\"type\":{\"primitive\":\"string\"}}]")]
+        string[] BeforeBundling(string inputDir, string outputDir);
+
+        [JsiiTypeProxy(nativeType: typeof(ICommandHooks), fullyQualifiedName: "@aws-cdk/aws-lambda-dotnet.ICommandHooks")]
+        internal sealed class _Proxy : Amazon.JSII.Runtime.Deputy.DeputyBase, ICommandHooks
+        {
+            private _Proxy(ByRefValue reference): base(reference)
+            {
+            }
+
+            [JsiiMethod(name: "afterBundling", returnsJson: "{\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}}", parametersJson: "[{\"name\":\"inputDir\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"outputDir\",\"type\":{\"primitive\":\"string\"}}]")]
+            public string[] AfterBundling(string inputDir, string outputDir)
+            {
+                return InvokeInstanceMethod<string[]>(new System.Type[]{typeof(string), typeof(string)}, new object[]{inputDir, outputDir});
+            }
+
+            [JsiiMethod(name: "beforeBundling", returnsJson: "{\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"string\"},\"kind\":\"array\"}}}", parametersJson: "[{\"name\":\"inputDir\",\"type\":{\"primitive\":\"string\"}},{\"name\":\"outputDir\",\"type\":{\"primitive\":\"string\"}}]")]
+            public string[] BeforeBundling(string inputDir, string outputDir)
+            {
+                return InvokeInstanceMethod<string[]>(new System.Type[]{typeof(string), typeof(string)}, new object[]{inputDir, outputDir});
+            }
+        }
+    }
+
+    /// <summary>
+    /// Properties for a DotNetFunction.
+    /// </summary>
+    [JsiiInterface(nativeType: typeof(IDotNetFunctionProps), fullyQualifiedName: "@aws-cdk/aws-lambda-dotnet.DotNetFunctionProps")]
+    public interface IDotNetFunctionProps : AWS::Lambda.IFunctionOptions
+    {
+        [JsiiProperty(name: "projectDir", typeJson: "{\"primitive\":\"string\"}")]
+        string ProjectDir
+        {
+            get;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "bundling", typeJson: "{\"fqn\":\"@aws-cdk/aws-lambda-dotnet.BundlingOptions\"}", isOptional: true)]
+        public virtual IBundlingOptions Bundling
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "handler", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public virtual string Handler
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "runtime", typeJson: "{\"fqn\":\"aws-cdk-lib.aws_lambda.Runtime\"}", isOptional: true)]
+        public virtual AWS::Lambda.Runtime Runtime
+        {
+            get => null;
+        }
+
+        [JsiiOptional]
+        [JsiiProperty(name: "solutionDir", typeJson: "{\"primitive\":\"string\"}", isOptional: true)]
+        public virtual string SolutionDir
+        {
+            get => null;
+        }
+    }
 }
