@@ -13,6 +13,12 @@ public class DotNetFunctionTests
 {
     static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../.."));
 
+    static DotNetFunctionTests()
+    {
+        // The jsii runtime's node process inherits this when it starts, and the host library runs it for docker.
+        System.Environment.SetEnvironmentVariable("CDK_DOCKER", Path.Combine(Root, "stubs/docker"));
+    }
+
     // A copy of the sample function, in a new temporary folder unless a folder is given.
     static string CopySample(string dir = null)
     {
@@ -96,6 +102,28 @@ public class DotNetFunctionTests
         Assert.Equal("hello", File.ReadAllText(AssetFile(app, "greeting.txt")).Trim());
         Assert.Equal(solution, hooks.InputDir);
         Assert.StartsWith(app.Outdir, hooks.OutputDir);
+    }
+
+    [Fact]
+    public void DockerBundlingPublishesInTheContainerFolders()
+    {
+        var hooks = new Hooks();
+        var (app, stack) = NewStack();
+        new DotNetFunction(stack, "Fn", new DotNetFunctionProps
+        {
+            ProjectDir = CopySample(),
+            Architecture = Lambda.Architecture.ARM_64,
+            Bundling = new BundlingOptions
+            {
+                ForcedDockerBundling = true,
+                DockerImage = DockerImage.FromRegistry("public.ecr.aws/sam/build-dotnet8"),
+                CommandHooks = hooks,
+            },
+        });
+
+        AssetFile(app, "HelloLambda.dll");
+        Assert.Contains("linux-arm64", File.ReadAllText(AssetFile(app, "HelloLambda.deps.json")));
+        Assert.Equal(("/asset-input", "/asset-output"), (hooks.InputDir, hooks.OutputDir));
     }
 
     [Fact]
